@@ -27,9 +27,9 @@ namespace Domain.Financeiro
                 if (!string.Equals(sigla, value, StringComparison.Ordinal))
                 {
                     sigla = value;
-                    // The notification names come from ju and must match the property being set,
+                    // The notification names come from PropertyNames and must match the property being set,
                     // or listeners react to the wrong field.
-                    PropertyValueChanged(ju.Sigla);
+                    PropertyValueChanged(PropertyNames.Sigla);
                 }
             }
         }
@@ -41,7 +41,7 @@ namespace Domain.Financeiro
                 if (!string.Equals(nome, value, StringComparison.Ordinal))
                 {
                     nome = value;
-                    PropertyValueChanged(ju.Nome);
+                    PropertyValueChanged(PropertyNames.Nome);
                 }
             }
         }
@@ -55,7 +55,7 @@ namespace Domain.Financeiro
                 if (idCsrtNFeHomologacao != value)
                 {
                     idCsrtNFeHomologacao = value;
-                    PropertyValueChanged(ju.IdCsrtNFeHomologacao);
+                    PropertyValueChanged(PropertyNames.IdCsrtNFeHomologacao);
                 }
             }
         }
@@ -67,7 +67,7 @@ namespace Domain.Financeiro
                 if (idCsrtNFeProducao != value)
                 {
                     idCsrtNFeProducao = value;
-                    PropertyValueChanged(ju.IdCsrtNFeProducao);
+                    PropertyValueChanged(PropertyNames.IdCsrtNFeProducao);
                 }
             }
         }
@@ -78,7 +78,7 @@ namespace Domain.Financeiro
                 if (!string.Equals(csrtNFeHomologacao, value, StringComparison.Ordinal))
                 {
                     csrtNFeHomologacao = value;
-                    PropertyValueChanged(ju.CsrtNFeHomologacao);
+                    PropertyValueChanged(PropertyNames.CsrtNFeHomologacao);
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace Domain.Financeiro
                 if (!string.Equals(csrtNFeProducao, value, StringComparison.Ordinal))
                 {
                     csrtNFeProducao = value;
-                    PropertyValueChanged(ju.CsrtNFeProducao);
+                    PropertyValueChanged(PropertyNames.CsrtNFeProducao);
                 }
             }
         }

@@ -5,7 +5,7 @@ namespace Constants.Resources.Infra
     /// <summary>
     /// Change notification names, each equal to the name of the property it stands for.
     /// </summary>
-    public static class ju
+    public static class PropertyNames
     {
         public const String Sigla = "Sigla";
         public const String Nome = "Nome";
